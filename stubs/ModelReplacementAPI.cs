@@ -23,9 +23,10 @@ namespace ModelReplacement
                 Logger.LogError($"Cannot register {type.Name} for suit \"{suitName}\": it does not derive from BodyReplacementBase.");
                 return;
             }
-            if (!suitBodies.TryAdd(SuitKey(suitName), type))
+            string suitKey = SuitKey(suitName);
+            if (!suitBodies.TryAdd(suitKey, type))
             {
-                Logger.LogError($"Cannot register {type.Name} for suit \"{suitName}\": the suit already has {suitBodies[SuitKey(suitName)].Name}.");
+                Logger.LogError($"Cannot register {type.Name} for suit \"{suitName}\": the suit already has {suitBodies[suitKey].Name}.");
             }
         }
 

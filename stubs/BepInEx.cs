@@ -1,7 +1,6 @@
 // Stand-in for BepInEx, the plug-in loader that starts this plug-in inside the game: only the
 // members this project calls.
 using System.Reflection;
-using BepInEx.Configuration;
 using BepInEx.Logging;
 using UnityEngine;
 
@@ -16,8 +15,6 @@ namespace BepInEx
         }
 
         protected ManualLogSource Logger { get; }
-
-        protected ConfigFile Config { get; } = new ConfigFile();
     }
 
 
@@ -51,7 +48,8 @@ namespace BepInEx
 namespace BepInEx.Configuration
 {
     /// <summary>
-    /// The plug-in's config file. Nothing in this project reads or writes a setting.
+    /// The plug-in's config file. Nothing in this project reads or writes a setting; the type is
+    /// here because src/ModelReplacement.cs uses its namespace.
     /// </summary>
     public class ConfigFile
     {
